@@ -1,0 +1,9 @@
+namespace WELLALOR.Framework {
+    
+    
+    /// <summary>
+    /// Workflow class built from Framework\AddTransactionData.xaml.
+    /// </summary>
+    public class AddTransactionData : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WELLALOR.Framework {
+    
+    
+    /// <summary>
+    /// Workflow class built from Framework\SetTransactionStatus.xaml.
+    /// </summary>
+    public class SetTransactionStatus : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WELLALOR.Tests {
+    
+    
+    /// <summary>
+    /// Workflow class built from Tests\MainTestCase.xaml.
+    /// </summary>
+    public class MainTestCase : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WELLALOR {
+    
+    
+    /// <summary>
+    /// Workflow class built from Main.xaml.
+    /// </summary>
+    public class Main : System.Activities.Activity {
+    }
+}
